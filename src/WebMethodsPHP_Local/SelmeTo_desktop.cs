@@ -1,3 +1,5 @@
+using CyteDex.WebMethodsPHP;
+
 namespace CyteDex.WebMethodsPHP_Local {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.1")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
