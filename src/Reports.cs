@@ -158,7 +158,7 @@ namespace CyteDex
                     if (str == "")
                     {
                         MessageBox.Show("There are no Records to display!!!", Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                        dgCreditDetails.DataSource = "";
+                        dgCreditDetails.DataSource = null;
                         lblCnt.Text = "0";
                         nextBtn.Enabled = false;
                         prevBtn.Enabled = false;
