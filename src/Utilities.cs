@@ -96,7 +96,7 @@ namespace CyteDex
         //Sends a text message to comma-separated numbers, now or at the scheduled local time
         public static string SendMessage(string numbers, string sender, string msg, int msgCount, bool schedule, DateTime time)
         {
-            TimeSpan offset = TimeZone.CurrentTimeZone.GetUtcOffset(time);
+            TimeSpan offset = TimeZoneInfo.Local.GetUtcOffset(time);
             string gmt = (offset < TimeSpan.Zero ? "-" : "+") + offset.ToString(@"hh\:mm");
             return GetService().sendMessage("single", EncryptedUName, EncryptedPwd, numbers, sender, "text", "", msg,
                 msgCount.ToString(), schedule ? "1" : "0", gmt, schedule ? time.ToString("yyyy-MM-dd HH:mm") : "");
