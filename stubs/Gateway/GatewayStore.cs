@@ -145,6 +145,7 @@ namespace Gateway
             {
                 return Charge(user, args["number"], args["sender"], args["msg"], int.Parse(args["msgCount"]), DateTime.Now);
             }
+            // A time it can't read is refused here, as a fault, rather than kept as a job
             DateTime.ParseExact(args["time"], DateFormat, CultureInfo.InvariantCulture);
             m_LastJobId++;
             user.Add(new XElement("job", new XAttribute("id", m_LastJobId), new XAttribute("time", args["time"]),
