@@ -142,9 +142,8 @@ namespace CyteDex
                 string toDtCredit = ddCreditTo.Value.ToShortDateString();
 
                 
-                // Compares full date and time values, while only the short date strings are sent
-                // to the server.
-                int cmp = DateTime.Compare(ddCreditFrom.Value, ddCreditTo.Value);
+                // Compares the dates alone, as only the short date strings are sent to the server.
+                int cmp = DateTime.Compare(ddCreditFrom.Value.Date, ddCreditTo.Value.Date);
                 if (cmp > 0)
                 {
                     MessageBox.Show("Please Enter FromDate Less than ToDate", Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -68,6 +68,12 @@ public class ReportsTests : IDisposable
     }
 
     [Fact]
+    public void TheDefaultDatesSearchToday()
+    {
+        Assert.Equal(new[] { "There are no Records to display!!!" }, Ui.Click(form, "BtnSearchCredt"));
+    }
+
+    [Fact]
     public void ARangeWithNoRowsEmptiesTheGridWithoutError()
     {
         Search(new DateTime(2026, 9, 1), DateTime.Today);
