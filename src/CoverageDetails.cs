@@ -6,7 +6,7 @@ namespace CyteDex
     // form for the countries and networks the gateway delivers to, with the rate
     public partial class CoverageDetails : Form
     {
-        private string vHeaders = "Content-Type: application/x-www-form-urlencoded\n\r";
+        private string vHeaders = "Content-Type: application/x-www-form-urlencoded\r\n";
 
         public CoverageDetails()
         {

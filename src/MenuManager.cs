@@ -214,10 +214,11 @@ namespace CyteDex
                         Login userLoginFrm = new Login();
                         // ShowDialog is modal, so Excel stays blocked until the form closes.
                         userLoginFrm.ShowDialog();
+                        userLoginFrm.Dispose();
                     }
                     catch (Exception e)
                     {
-                        Console.WriteLine(e.Message);
+                        MessageBox.Show(e.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 }
                 else if (menuItem.Caption == "Send SMS")
@@ -231,10 +232,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e1)
                         {
-                            Console.WriteLine(e1.Message);
+                            MessageBox.Show(e1.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 
                     }
@@ -244,11 +246,12 @@ namespace CyteDex
                         {
                             SendSMS userLoginFrm = new SendSMS();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
 
                         catch (Exception e2)
                         {
-                            Console.WriteLine(e2.Message);
+                            MessageBox.Show(e2.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
 
@@ -262,10 +265,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e3)
                         {
-                            Console.WriteLine(e3.Message);
+                            MessageBox.Show(e3.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -274,10 +278,11 @@ namespace CyteDex
                         {
                             JobManagement userLoginFrm = new JobManagement();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e4)
                         {
-                            Console.WriteLine(e4.Message);
+                            MessageBox.Show(e4.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -290,10 +295,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e5)
                         {
-                            Console.WriteLine(e5.Message);
+                            MessageBox.Show(e5.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -302,10 +308,11 @@ namespace CyteDex
                         {
                             Reports userLoginFrm = new Reports();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e6)
                         {
-                            Console.WriteLine(e6.Message);
+                            MessageBox.Show(e6.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -318,10 +325,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e7)
                         {
-                            Console.WriteLine(e7.Message);
+                            MessageBox.Show(e7.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -331,10 +339,11 @@ namespace CyteDex
                         {
                             UserProfile userdetailFrm = new UserProfile();
                             userdetailFrm.ShowDialog();
+                            userdetailFrm.Dispose();
                         }
                         catch (Exception e8)
                         {
-                            Console.WriteLine(e8.Message);
+                            MessageBox.Show(e8.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                         }
                     }
@@ -348,10 +357,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e9)
                         {
-                            Console.WriteLine(e9.Message);
+                            MessageBox.Show(e9.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -360,10 +370,11 @@ namespace CyteDex
                         {
                             CoverageDetails cd = new CoverageDetails();
                             cd.ShowDialog();
+                            cd.Dispose();
                         }
                         catch (Exception e10)
                         {
-                            Console.WriteLine(e10.Message);
+                            MessageBox.Show(e10.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -378,10 +389,11 @@ namespace CyteDex
                         {
                             Login userLoginFrm = new Login();
                             userLoginFrm.ShowDialog();
+                            userLoginFrm.Dispose();
                         }
                         catch (Exception e11)
                         {
-                            Console.WriteLine(e11.Message);
+                            MessageBox.Show(e11.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                     else
@@ -390,10 +402,11 @@ namespace CyteDex
                         {
                             About u1 = new About();
                             u1.ShowDialog();
+                            u1.Dispose();
                         }
                         catch (Exception e12)
                         {
-                            Console.WriteLine(e12.Message);
+                            MessageBox.Show(e12.Message, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
                     }
                 }
@@ -409,12 +422,13 @@ namespace CyteDex
                     // this form therefore surfaces through the outer message box.
                     ProxySettings loginFrm = new ProxySettings();
                     loginFrm.ShowDialog();
+                    loginFrm.Dispose();
                 }
             }
             catch (Exception ex)
             {
-                // Errors raised inside the forms are caught by the inner handlers and only written
-                // to the console. Only errors outside those handlers reach this message box.
+                // Errors raised inside the forms are caught and shown by the inner handlers. Only
+                // errors outside those handlers reach this message box.
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }

@@ -17,7 +17,7 @@ namespace CyteDex
         /// <summary>
         /// Sent with each report request so the server reads the POST body as form fields.
         /// </summary>
-        private string vHeaders = "Content-Type: application/x-www-form-urlencoded\n\r";
+        private string vHeaders = "Content-Type: application/x-www-form-urlencoded\r\n";
         private string cParamPasswd = "password=";
         private string cParamName = "username=";
         private string cSeparator = "&";

@@ -10,6 +10,8 @@ namespace CyteDex
         public UserProfile()
         {
             InitializeComponent();
+            components = new System.ComponentModel.Container();
+            components.Add(tooltiptab);
             tooltiptab.SetToolTip(this.lblUser, "UserName");
 
             tooltiptab.SetToolTip(this.checkBox1, "Please Click to Change Password");
@@ -86,6 +88,10 @@ namespace CyteDex
                         txtDLR.Visible = false;
 
                     }
+                }
+                else
+                {
+                    MessageBox.Show("Error:" + this.response1, Utilities.CompanyName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             catch (Exception ex)
@@ -324,8 +330,8 @@ namespace CyteDex
                 else
                 {
                     string oldEncryptedPwd = encdecObj.EncryptRJ256(encdecObj.sKy, encdecObj.sIV, txtOldPwd.Text);
-                    newPwd = oldPwd;
-                    newConfrmPwd = oldPwd;
+                    newPwd = txtOldPwd.Text;
+                    newConfrmPwd = txtOldPwd.Text;
                     newusercomp = txtcomp.Text;
                     newusercontact = txtcontact.Text;
                     newusermobile = txtmobile.Text;

@@ -66,6 +66,10 @@ public class UserProfileTests : IDisposable
             Ui.Type(form, "txtnewPwd", "secret9");
             Ui.Type(form, "txtnewconfrmpwd", "secret9");
             Assert.Equal(new[] { "Your Details are successfully updated" }, Ui.Click(form, "BtnSave"));
+            // A later save in the same form, the box unticked, keeps the new password
+            Ui.Get<CheckBox>(form, "checkBox1").Checked = false;
+            Ui.Type(form, "txtOldPwd", "secret9");
+            Assert.Equal(new[] { "Your Details are successfully updated" }, Ui.Click(form, "BtnSave"));
         }
         Assert.Equal("secret9", Utilities.passwd);
         Assert.Contains("|", Utilities.getCreditDetails());
