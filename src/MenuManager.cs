@@ -160,20 +160,20 @@ namespace CyteDex
             {
 
                 //Make a new custom button and get a reference to the button
-                Office.CommandBarButton submitButton =
+                Office.CommandBarButton menuButton =
                         (Office.CommandBarButton)commandBar.Controls.Add(
                         (Microsoft.Office.Core.MsoControlType.msoControlButton),
                         missingValue, missingValue, missingValue, missingValue);
 
 
                 //Set its caption text and faceID
-                submitButton.Caption = caption;
+                menuButton.Caption = caption;
                 // FaceId selects one of Office's built-in button icons. The number is passed
                 // through unchanged.
-                submitButton.FaceId = faceID;
+                menuButton.FaceId = faceID;
 
                 //Return the instance of the button
-                return submitButton;
+                return menuButton;
 
             }
             catch (Exception e)
@@ -244,9 +244,9 @@ namespace CyteDex
                     {
                         try
                         {
-                            SendSMS userLoginFrm = new SendSMS();
-                            userLoginFrm.ShowDialog();
-                            userLoginFrm.Dispose();
+                            SendSMS sendSmsFrm = new SendSMS();
+                            sendSmsFrm.ShowDialog();
+                            sendSmsFrm.Dispose();
                         }
 
                         catch (Exception e2)
@@ -276,9 +276,9 @@ namespace CyteDex
                     {
                         try
                         {
-                            JobManagement userLoginFrm = new JobManagement();
-                            userLoginFrm.ShowDialog();
-                            userLoginFrm.Dispose();
+                            JobManagement jobManagementFrm = new JobManagement();
+                            jobManagementFrm.ShowDialog();
+                            jobManagementFrm.Dispose();
                         }
                         catch (Exception e4)
                         {
@@ -306,9 +306,9 @@ namespace CyteDex
                     {
                         try
                         {
-                            Reports userLoginFrm = new Reports();
-                            userLoginFrm.ShowDialog();
-                            userLoginFrm.Dispose();
+                            Reports reportsFrm = new Reports();
+                            reportsFrm.ShowDialog();
+                            reportsFrm.Dispose();
                         }
                         catch (Exception e6)
                         {
@@ -400,9 +400,9 @@ namespace CyteDex
                     {
                         try
                         {
-                            About u1 = new About();
-                            u1.ShowDialog();
-                            u1.Dispose();
+                            About aboutFrm = new About();
+                            aboutFrm.ShowDialog();
+                            aboutFrm.Dispose();
                         }
                         catch (Exception e12)
                         {
@@ -420,9 +420,9 @@ namespace CyteDex
                 {
                     // Proxy Settings has no login check and no inner try block. Any exception from
                     // this form therefore surfaces through the outer message box.
-                    ProxySettings loginFrm = new ProxySettings();
-                    loginFrm.ShowDialog();
-                    loginFrm.Dispose();
+                    ProxySettings proxySettingsFrm = new ProxySettings();
+                    proxySettingsFrm.ShowDialog();
+                    proxySettingsFrm.Dispose();
                 }
             }
             catch (Exception ex)
