@@ -66,20 +66,18 @@ namespace CyteDex
                 // The credit string is expected as "overdraft|balance"; with "150|320" the
                 // overdraft label shows 150 and the balance label 320. Without a '|' both labels
                 // keep their designer text.
-                string xmlStr = Utilities.getCreditDetails();
+                string creditDetails = Utilities.getCreditDetails();
                
-                string creditStr, myString, bal;
+                string overdraft, balance;
 
-                if (xmlStr.Contains("|"))
+                if (creditDetails.Contains("|"))
                 {
-                    myString = xmlStr;
-                    creditStr = myString.Substring(0, myString.IndexOf('|'));
+                    overdraft = creditDetails.Substring(0, creditDetails.IndexOf('|'));
                     
-                    myString = myString.Substring(creditStr.Length + 1);
-                    bal = myString;
+                    balance = creditDetails.Substring(overdraft.Length + 1);
                 
-                     lbloverdraftVal.Text = Utilities.Currency + " " + creditStr;
-                     lblBalVal.Text = Utilities.Currency + " " + bal;                  
+                     lbloverdraftVal.Text = Utilities.Currency + " " + overdraft;
+                     lblBalVal.Text = Utilities.Currency + " " + balance;                  
                 }
             }
             catch(Exception exception)
@@ -224,20 +222,18 @@ namespace CyteDex
                 //To Enabling Max Date for credit tab
                 ddCreditTo.MaxDate = DateTime.Now;
                 ddCreditFrom.MaxDate = DateTime.Now;
-                string xmlStr = Utilities.getCreditDetails();
+                string creditDetails = Utilities.getCreditDetails();
                 
-                string creditStr, myString, bal;
+                string overdraft, balance;
 
-                if (xmlStr.Contains("|"))
+                if (creditDetails.Contains("|"))
                 {
-                    myString = xmlStr;
-                    creditStr = myString.Substring(0, myString.IndexOf('|'));
+                    overdraft = creditDetails.Substring(0, creditDetails.IndexOf('|'));
                     
-                    myString = myString.Substring(creditStr.Length + 1);
-                    bal = myString;
+                    balance = creditDetails.Substring(overdraft.Length + 1);
                    
-                     lbloverdraftVal.Text = Utilities.Currency + " " + creditStr;
-                     lblBalVal.Text = Utilities.Currency + " " + bal;                  
+                     lbloverdraftVal.Text = Utilities.Currency + " " + overdraft;
+                     lblBalVal.Text = Utilities.Currency + " " + balance;                  
                 }
             }
             else if (ReportTab.SelectedTab.Text == "SMS Reports")
