@@ -376,7 +376,7 @@ namespace CyteDex
         public string newuserDLR;
         public string newPwd;
         public string newConfrmPwd;
-        public string testDLR;
+        public string olduserDLRFlag;
         public string updDLR_resp;
         public string updatesuccess;
 

@@ -68,7 +68,7 @@ namespace CyteDex
                     this.olduserDLR = response1.Substring(0, response1.IndexOf('|'));
                     response1 = response1.Substring(this.olduserDLR.Length + 1);
 
-                    this.testDLR = response1;
+                    this.olduserDLRFlag = response1;
 
                     lblUser.Text = Utilities.UserId;
                     txtcomp.Text = this.oldusercomp;
@@ -76,7 +76,7 @@ namespace CyteDex
                     txtmobile.Text = this.oldusermobile;
                     txtemail.Text = this.olduserEmail;
 
-                    if (testDLR == "1")
+                    if (olduserDLRFlag == "1")
                     {
                         lbldlr.Visible = true;
                         txtDLR.Visible = true;
@@ -189,7 +189,7 @@ namespace CyteDex
                         newusercontact = txtcontact.Text;
                         newusermobile = txtmobile.Text;
                         newuserEmail = txtemail.Text;
-                        if (testDLR == "1")
+                        if (olduserDLRFlag == "1")
                         {
                             newuserDLR = txtDLR.Text;
                         }
@@ -336,7 +336,7 @@ namespace CyteDex
                     newusercontact = txtcontact.Text;
                     newusermobile = txtmobile.Text;
                     newuserEmail = txtemail.Text;
-                    if (testDLR == "1")
+                    if (olduserDLRFlag == "1")
                     {
                         newuserDLR = txtDLR.Text;
                     }
